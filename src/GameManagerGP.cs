@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class GameManagerGP : MonoBehaviour
+{
+	public int MyCoins;
+}
